@@ -67,7 +67,7 @@ namespace EL
 				}
 				Results = new int[NumQ + 1];
 				MySettingsProperty.Settings.DefaultFileName = dlg.SafeFileName;
-				MySettingsProperty.Settings.DefaultDirectory = dlg.InitialDirectory;
+				MySettingsProperty.Settings.DefaultDirectory = System.IO.Path.GetDirectoryName(dlg.FileName);
 				MySettingsProperty.Settings.Save();
 				this.Text = "英語学習ソフトβ版 [" + dlg.FileName + "]";
 			}
