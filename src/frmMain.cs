@@ -47,12 +47,13 @@ namespace EL
 				string[] Lines = System.IO.File.ReadAllLines(dlg.FileName, sjis);
 				NumQ = -1;
 				int index = 0;
+				int count = 0;
 				int loopTo = Lines.Length - 1;
 				for (index = 0; index <= loopTo; index++)
 				{
 					if (Lines[index].Length > 0)
 					{
-						if (index % 2 == 0)
+						if (count++ % 2 == 0)
 						{
 							NumQ = NumQ + 1;
 							Questions = (string[])Utils.CopyArray((Array)Questions, new string[NumQ + 1]);
@@ -70,9 +71,11 @@ namespace EL
 				MySettingsProperty.Settings.DefaultDirectory = System.IO.Path.GetDirectoryName(dlg.FileName);
 				MySettingsProperty.Settings.Save();
 				this.Text = "英語学習ソフトβ版 [" + dlg.FileName + "]";
+				dlg.Dispose();
 			}
 			else
 			{
+				dlg.Dispose();
 				Close();
 				return;
 			}
@@ -116,7 +119,7 @@ namespace EL
 
 				string ans = lblAnswer.Text + _Choises[n];
 
-				if (Operators.CompareString(Answers[nowQ].Substring(0, ans.Length), ans, false) == 0)
+				if (Operators.CompareString((Answers[nowQ] + " ").Substring(0, ans.Length + 1), ans + " ", false) == 0)
 				{
 					lblResult.Text = "【○】";
 					lblAnswer.Text = lblAnswer.Text + _Choises[n] + " ";
@@ -147,11 +150,12 @@ namespace EL
 					System.Windows.Forms.Application.DoEvents();
 					if (cbSpeech.Checked)
 					{
-						var voice = new System.Speech.Synthesis.SpeechSynthesizer();
-						voice.SetOutputToDefaultAudioDevice();
-						voice.Rate = -2;
-						voice.Speak(Answers[nowQ]);
-						voice.Dispose();
+						using (var voice = new System.Speech.Synthesis.SpeechSynthesizer())
+						{
+							voice.SetOutputToDefaultAudioDevice();
+							voice.Rate = -2;
+							voice.Speak(Answers[nowQ]);
+						}
 					}
 					if (nowQ == NumQ)
 					{
@@ -181,6 +185,7 @@ namespace EL
 			}
 			catch (Exception ex)
 			{
+				System.Windows.Forms.MessageBox.Show(ex.Message);
 			}
 			finally
 			{

@@ -154,7 +154,7 @@ namespace EL.Tests
 		[Fact]
 		public void RightWordsAreAppendedWrongOnesMarkedAndOthersIgnored()
 		{
-			Start(WriteQuestions("私はペンを持っています。\r\nI have a pen\r\n"));
+			Start(WriteQuestions("私は男です。\r\nI am a man\r\n"));
 			string i = Number("I");
 			Enter(i);
 			Assert.Equal("【○】", Shown("lblResult"));
@@ -170,10 +170,14 @@ namespace EL.Tests
 				Assert.Equal(choices, Shown("lblChoises"));
 			}
 
-			Enter(Number("pen"));
-			Assert.Equal("【間違い】", Shown("lblResult"));
-			Assert.Equal("I ", Shown("lblAnswer"));
-			Assert.Equal(choices, Shown("lblChoises"));
+			// "man" is out of place, and "a" only begins the next word, "am"
+			foreach (string wrong in new[] { "man", "a" })
+			{
+				Enter(Number(wrong));
+				Assert.Equal("【間違い】", Shown("lblResult"));
+				Assert.Equal("I ", Shown("lblAnswer"));
+				Assert.Equal(choices, Shown("lblChoises"));
+			}
 		}
 
 		[Fact]
