@@ -46,10 +46,8 @@ namespace EL
 				Encoding sjis = Encoding.GetEncoding("shift_jis");
 				string[] Lines = System.IO.File.ReadAllLines(dlg.FileName, sjis);
 				NumQ = -1;
-				int index = 0;
 				int count = 0;
-				int loopTo = Lines.Length - 1;
-				for (index = 0; index <= loopTo; index++)
+				for (int index = 0; index < Lines.Length; index++)
 				{
 					if (Lines[index].Length > 0)
 					{
@@ -134,9 +132,7 @@ namespace EL
 				}
 
 				bool allUsed = true;
-				int index = 0;
-				int loopTo = _UsedChoises.Length - 1;
-				for (index = 0; index <= loopTo; index++)
+				for (int index = 0; index < _UsedChoises.Length; index++)
 				{
 					if (_UsedChoises[index] == 0)
 					{
@@ -160,8 +156,7 @@ namespace EL
 					if (nowQ == NumQ)
 					{
 						int count = 0;
-						int loopTo1 = NumQ;
-						for (index = 0; index <= loopTo1; index++)
+						for (int index = 0; index <= NumQ; index++)
 						{
 							if (Results[index] != 0)
 								count += 1;
@@ -197,7 +192,7 @@ namespace EL
 		{
 			var parts = Answers[QNO].Split(' ');
 			_Choises = parts.OrderBy(i => Guid.NewGuid()).ToArray();
-			_UsedChoises = new int[_Choises.Length - 1 + 1];
+			_UsedChoises = new int[_Choises.Length];
 			lblQuestion.Text = Questions[QNO];
 			lblAnswer.Text = "";
 			ChoisesDisplay(_Choises, _UsedChoises);
@@ -208,9 +203,7 @@ namespace EL
 		private void ChoisesDisplay(string[] words, int[] used)
 		{
 			string txt = "";
-			int index = 0;
-			int loopTo = words.Length - 1;
-			for (index = 0; index <= loopTo; index++)
+			for (int index = 0; index < words.Length; index++)
 			{
 				string w = "[" + index + "] " + words[index];
 				if (used[index] == 0)
