@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using EL.My;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace EL
 {
@@ -54,12 +53,12 @@ namespace EL
 						if (count++ % 2 == 0)
 						{
 							NumQ = NumQ + 1;
-							Questions = (string[])Utils.CopyArray((Array)Questions, new string[NumQ + 1]);
+							Array.Resize(ref Questions, NumQ + 1);
 							Questions[NumQ] = Lines[index].Trim();
 						}
 						else
 						{
-							Answers = (string[])Utils.CopyArray((Array)Answers, new string[NumQ + 1]);
+							Array.Resize(ref Answers, NumQ + 1);
 							Answers[NumQ] = Lines[index].Trim();
 						}
 					}
@@ -117,7 +116,7 @@ namespace EL
 
 				string ans = lblAnswer.Text + _Choises[n];
 
-				if (Operators.CompareString((Answers[nowQ] + " ").Substring(0, ans.Length + 1), ans + " ", false) == 0)
+				if ((Answers[nowQ] + " ").Substring(0, ans.Length + 1) == ans + " ")
 				{
 					lblResult.Text = "【○】";
 					lblAnswer.Text = lblAnswer.Text + _Choises[n] + " ";
