@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
-using System.Threading;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
@@ -18,7 +16,7 @@ namespace EL.My
 	{
 		private static bool addedHandler;
 
-		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		private static object addedHandlerLockObject = new object();
 
 		private static MySettings defaultInstance = ((MySettings) SettingsBase.Synchronized(new MySettings()));
 
@@ -42,23 +40,12 @@ namespace EL.My
 			{
 				if (!addedHandler)
 				{
-					object obj = addedHandlerLockObject;
-					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-					bool lockTaken = false;
-					try
+					lock (addedHandlerLockObject)
 					{
-						Monitor.Enter(obj, ref lockTaken);
 						if (!addedHandler)
 						{
 							MyProject.Application.Shutdown += AutoSaveSettings;
 							addedHandler = true;
-						}
-					}
-					finally
-					{
-						if (lockTaken)
-						{
-							Monitor.Exit(obj);
 						}
 					}
 				}
