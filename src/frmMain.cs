@@ -104,7 +104,7 @@ namespace EL
 					return;
 				}
 
-				if (n < 0 | n > _Choises.Length - 1)
+				if (n < 0 || n > _Choises.Length - 1)
 				{
 					return;
 				}
