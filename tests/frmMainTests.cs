@@ -10,7 +10,7 @@ using Xunit;
 
 namespace EL.Tests
 {
-	// The jobs of EL, played on frmMain's own controls; each modal dialog is answered from a WinForms Timer.
+	// What EL does, played on frmMain's own controls; each modal dialog is answered from a WinForms Timer.
 	public class frmMainTests : IDisposable
 	{
 		private readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
